@@ -11,26 +11,24 @@ connection.Open();
 using var context = new DemirbasContext(connection);
 context.Database.EnsureCreated();
 
-bool Kaydet(ModelBase kayit)
+void Kaydet(ModelBase kayit)
 {
     var sonuclar = new List<ValidationResult>();
     if (!Validator.TryValidateObject(kayit, new ValidationContext(kayit), sonuclar, true))
     {
         Console.WriteLine($"{kayit.GetType().Name} kaydedilmedi:");
         sonuclar.ForEach(s => Console.WriteLine($"  {s.ErrorMessage}"));
-        return false;
+        return;
     }
     context.Add(kayit);
     try
     {
         context.SaveChanges();
-        return true;
     }
     catch (DbUpdateException hata)
     {
         context.Entry(kayit).State = EntityState.Detached;
         Console.WriteLine($"{kayit.GetType().Name} reddedildi: {hata.InnerException?.Message}");
-        return false;
     }
 }
 
