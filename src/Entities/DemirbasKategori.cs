@@ -1,4 +1,3 @@
-using GalbeLor.Demirbas.Model.ViewModel;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
