@@ -1,5 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using GalbeLor.Demirbas.Model.Entities;
+using GalbeLor.Demirbas.Model.Enums;
 using Xunit;
 
 namespace GalbeLor.Demirbas.Model.Tests;
@@ -74,7 +75,7 @@ public class DogrulamaTests
     [Fact]
     public void EmanetSuresiKodsuzGecer()
     {
-        Assert.Empty(Dogrula(new DemirbasEmanetSuresi { SureTipi = 7, Sure = 2 }));
+        Assert.Empty(Dogrula(new DemirbasEmanetSuresi { SureTipi = (int)EmanetSureTip.Hafta, Sure = 2 }));
     }
 
     [Fact]
